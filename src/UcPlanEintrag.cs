@@ -1,0 +1,57 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using IntraSell_EF;
+
+namespace ICal_Export
+{
+    /// <summary>
+    /// One order in the week plan: dragged to move it, clicked to open its statistics.
+    /// </summary>
+    public partial class UcPlanEintrag : UserControl
+    {
+        public event VorgangClick VorgangClick;
+        public Vorgang Vorgang { get; private set; }
+        /// <summary>
+        /// Where the mouse was pressed; a drag starts once it moves beyond the system's drag size.
+        /// </summary>
+        private Rectangle ziehStart = Rectangle.Empty;
+        private bool gezogen;
+
+        public UcPlanEintrag()
+        {
+            InitializeComponent();
+        }
+
+        public void SetVorgang(Vorgang vorgang)
+        {
+            Vorgang = vorgang;
+            labelVorgang.Text = vorgang.Typ + " " + vorgang.Nummer + Environment.NewLine
+                + vorgang.Adresse?.Name + Environment.NewLine + vorgang.Mitarbeiter?.Name;
+        }
+
+        private void labelVorgang_MouseDown(object sender, MouseEventArgs e)
+        {
+            gezogen = false;
+            ziehStart = new Rectangle(new Point(e.X - SystemInformation.DragSize.Width / 2,
+                e.Y - SystemInformation.DragSize.Height / 2), SystemInformation.DragSize);
+        }
+
+        private void labelVorgang_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left || ziehStart.IsEmpty || ziehStart.Contains(e.X, e.Y))
+                return;
+            ziehStart = Rectangle.Empty;
+            gezogen = true;
+            // The plan finds the entry again by this text when it is dropped.
+            DoDragDrop(Vorgang.Nummer.ToString(), DragDropEffects.Move);
+        }
+
+        private void labelVorgang_Click(object sender, EventArgs e)
+        {
+            ziehStart = Rectangle.Empty;
+            if (!gezogen)
+                VorgangClick?.Invoke(Vorgang);
+        }
+    }
+}
