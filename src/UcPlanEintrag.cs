@@ -14,9 +14,9 @@ namespace ICal_Export
         public Vorgang Vorgang { get; private set; }
         /// <summary>
         /// Where the mouse was pressed; a drag starts once it moves beyond the system's drag size.
+        /// Empty again once the drag started, so the click that ends it opens nothing.
         /// </summary>
         private Rectangle ziehStart = Rectangle.Empty;
-        private bool gezogen;
 
         public UcPlanEintrag()
         {
@@ -32,7 +32,6 @@ namespace ICal_Export
 
         private void labelVorgang_MouseDown(object sender, MouseEventArgs e)
         {
-            gezogen = false;
             ziehStart = new Rectangle(new Point(e.X - SystemInformation.DragSize.Width / 2,
                 e.Y - SystemInformation.DragSize.Height / 2), SystemInformation.DragSize);
         }
@@ -42,16 +41,15 @@ namespace ICal_Export
             if (e.Button != MouseButtons.Left || ziehStart.IsEmpty || ziehStart.Contains(e.X, e.Y))
                 return;
             ziehStart = Rectangle.Empty;
-            gezogen = true;
             // The plan finds the entry again by this text when it is dropped.
             DoDragDrop(Vorgang.Nummer.ToString(), DragDropEffects.Move);
         }
 
         private void labelVorgang_Click(object sender, EventArgs e)
         {
-            ziehStart = Rectangle.Empty;
-            if (!gezogen)
+            if (!ziehStart.IsEmpty)
                 VorgangClick?.Invoke(Vorgang);
+            ziehStart = Rectangle.Empty;
         }
     }
 }

@@ -55,6 +55,7 @@ namespace ICal_Export.Tests
         public void Klick_OeffnetDieStatistik()
         {
             var eintrag = Tabelle.Controls.OfType<UcPlanEintrag>().Single();
+            Ausloesen(eintrag.Controls[0], "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             Ausloesen(eintrag.Controls[0], "OnClick", EventArgs.Empty);
             Assert.Equal("OeffneStatistik AU 1", Befehle.ToString().Trim());
         }
