@@ -53,7 +53,7 @@ namespace ICal_Export
         {
             InitializeComponent();
             //wochenstarts ist immer montag, deswegen: 
-            var montag = DateTime.Today.AddDays(-1 * ((int)DateTime.Today.DayOfWeek) + 1);
+            var montag = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
             SetWochenstart(montag);
            
         }
@@ -161,7 +161,10 @@ namespace ICal_Export
                 }
             }
             foreach (var r in rem)
+            {
                 tableLayoutPanelWochenplan.Controls.Remove(r);
+                r.Dispose();
+            }
             
             tableLayoutPanelWochenplan.ResumeLayout();
         }
@@ -173,17 +176,16 @@ namespace ICal_Export
             int dayOfWeek = (int) time.DayOfWeek;
             // Hour 9 lands in row 3, the 9:00 row.
             int hour = time.Hour -6;
-            // Sunday (0) is shown in the Friday column.
-            if (dayOfWeek <= 0) dayOfWeek = 5;
-            // Times before 7:00 are shown in the 17:00 row.
-            if (hour <= 0) hour = 11;
+            // Saturday (6) and Sunday (0) are shown in the Friday column.
+            if (dayOfWeek <= 0 || dayOfWeek > 5) dayOfWeek = 5;
+            // Times before 7:00 and from 18:00 on are shown in the 17:00 row.
+            if (hour <= 0 || hour > 11) hour = 11;
 
             var addControl = new UcPlanEintrag();
             addControl.Dock = DockStyle.Fill;
             addControl.SetVorgang(vorgang);
             addControl.VorgangClick += UcPlanEintrag_VorgangClick;
-            // A failed add is dropped silently, so an order that cannot be placed just does not
-            // appear.
+            // Every order maps to a cell of the grid; a failed add would be dropped silently.
             try
             {
                 tableLayoutPanelWochenplan.Controls.Add(addControl, dayOfWeek, hour);

@@ -13,6 +13,8 @@ namespace ICal_Export
         /// <param name="disposing">True, wenn verwaltete Ressourcen gelöscht werden sollen; andernfalls False.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                context?.Dispose();
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -16,8 +16,9 @@ namespace ICal_Export
         DateTime montagDieseWoche;
         public Wochenplan()
         {
-            // Same Monday calculation as in UcWochenplan, so both start on the same week.
-            montagDieseWoche = DateTime.Today.AddDays(-1 * ((int)DateTime.Today.DayOfWeek) + 1);
+            // Same Monday calculation as in UcWochenplan, so both start on the same week; Sunday
+            // (0) counts as the seventh day.
+            montagDieseWoche = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
             InitializeComponent();
             this.ParentBindingNavigator.Visible = false;
             this.Verlassen += Wochenplan_Verlassen;

@@ -1,10 +1,11 @@
 #!/usr/bin/env bash
-# Prepares this machine for the week plan: Mono, Xvfb and a local PostgreSQL, the stand-in for
-# the ERP's database server, with the databases intrasell (program) and intrasell_test (tests).
+# Prepares this machine for the week plan: Mono, Xvfb, faketime (tests) and a local PostgreSQL,
+# the stand-in for the ERP's database server, with the databases intrasell (program) and
+# intrasell_test (tests).
 set -e
 cd "$(dirname "$0")"
 [ "$(id -u)" = 0 ] || sudo=sudo
-pakete="mono-devel libmono-system-windows-forms4.0-cil libgdiplus xvfb xauth postgresql"
+pakete="mono-devel libmono-system-windows-forms4.0-cil libgdiplus xvfb xauth faketime postgresql"
 dpkg -s $pakete >/dev/null 2>&1 || { $sudo apt-get update && DEBIAN_FRONTEND=noninteractive $sudo apt-get install -y --no-install-recommends $pakete; }
 $sudo service postgresql start >/dev/null
 postgres() { $sudo runuser -u postgres -- "$@"; }

@@ -20,7 +20,8 @@ namespace ICal_Export.Tests
     /// </summary>
     public abstract class PlanTest : IDisposable
     {
-        protected static readonly DateTime Montag = DateTime.Today.AddDays(-1 * ((int)DateTime.Today.DayOfWeek) + 1);
+        // Monday of the week that holds today; on a Sunday the Monday six days before.
+        protected static readonly DateTime Montag = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
         protected readonly StringWriter Befehle = new StringWriter();
         private readonly TextWriter konsole = Console.Out;
         protected Wochenplan Plan;

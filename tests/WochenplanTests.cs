@@ -14,14 +14,18 @@ namespace ICal_Export.Tests
             Auftrag("AU", 4, DateTime.Today.AddDays(-40), Text(Montag.AddDays(3).AddHours(8)));
             Auftrag("AU", 5, Montag.AddDays(7).AddHours(8));
             Auftrag("AU", 6, Montag.AddDays(-7).AddHours(8));
+            Auftrag("AU", 7, Montag.AddDays(5).AddHours(10));
+            Auftrag("AU", 8, Montag.AddDays(2).AddHours(18));
             Oeffnen();
         }
 
         [Fact]
         public void Oeffnen_ZeigtDieAuftraegeDerWocheInIhrenZellen()
         {
-            // Wednesday 10:00 from Zustellzeit, Tuesday 9:00 from Datum.
-            Assert.Equal(new[] { "1:3,4", "2:2,3" }, Eintraege());
+            Assert.Equal("Mo " + Montag.ToString("dd.MM"), Feld<Label>(Feld<UcWochenplan>(Plan, "ucWochenplan1"), "labelMO").Text);
+            // Wednesday 10:00 from Zustellzeit, Tuesday 9:00 from Datum; Saturday 10:00 in the
+            // Friday column and Wednesday 18:00 in the 17:00 row.
+            Assert.Equal(new[] { "1:3,4", "2:2,3", "7:5,4", "8:3,11" }, Eintraege());
         }
 
         [Fact]
