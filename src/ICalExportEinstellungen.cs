@@ -52,7 +52,7 @@ namespace ICal_Export
             var jetzt = DateTime.UtcNow.ToString("yyyyMMdd'T'HHmmss'Z'");
             foreach (var vorgang in auftraege)
             {
-                var start = Uitls.ZustellzeitSonstAuftragszeit(vorgang);
+                var start = Utils.ZustellzeitSonstAuftragszeit(vorgang);
                 var summary = vorgang.Typ + " " + vorgang.Nummer + " " + vorgang.Adresse?.Name;
                 text.Append("BEGIN:VEVENT\r\n")
                     .Append("UID:" + vorgang.Typ + "-" + vorgang.Nummer + "@ICal_Export\r\n")

@@ -172,7 +172,7 @@ namespace ICal_Export
         public void AddAuftrag(Vorgang vorgang)
         {
             // Takes the delivery time when it parses, otherwise the order date.
-            var time = Uitls.ZustellzeitSonstAuftragszeit(vorgang);
+            var time = Utils.ZustellzeitSonstAuftragszeit(vorgang);
             int dayOfWeek = (int) time.DayOfWeek;
             // Hour 9 lands in row 3, the 9:00 row.
             int hour = time.Hour -6;
@@ -206,7 +206,7 @@ namespace ICal_Export
             ModuleGlobal.RequestCommandDirekt(command);
         }
     }
-    internal class Uitls
+    internal class Utils
     {
         public static DateTime ZustellzeitSonstAuftragszeit(Vorgang vorgang)
         {

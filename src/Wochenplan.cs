@@ -105,7 +105,7 @@ namespace ICal_Export
         {
             try
             {
-                var time = Uitls.ZustellzeitSonstAuftragszeit(vorgang);
+                var time = Utils.ZustellzeitSonstAuftragszeit(vorgang);
                 // The end is exclusive: Monday 00:00 of the next week is not part of this one.
                 return (time >= montagDieseWoche && time < montagDieseWoche.AddDays(7));
             }
