@@ -61,15 +61,15 @@ namespace ICal_Export
         /// Suspends the inner table as well as the control, so a whole week can be filled with one
         /// relayout.
         /// </summary>
-        public void SuspendLayout1()
+        public void SuspendLayoutMitTabelle()
         {
             tableLayoutPanelWochenplan.SuspendLayout();
             this.SuspendLayout();
         }
         /// <summary>
-        /// Resumes in reverse order to SuspendLayout1; callers must pair the two.
+        /// Resumes in reverse order to SuspendLayoutMitTabelle; callers must pair the two.
         /// </summary>
-        public void ResumeLayout1()
+        public void ResumeLayoutMitTabelle()
         {
             this.ResumeLayout();
             tableLayoutPanelWochenplan.ResumeLayout();

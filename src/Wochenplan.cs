@@ -37,7 +37,7 @@ namespace ICal_Export
         {
             // SetWochenstart clears all entries, so it runs before the orders of the week are
             // added.
-            ucWochenplan1.SuspendLayout1();
+            ucWochenplan1.SuspendLayoutMitTabelle();
 
             this.SuspendLayout();
             ucWochenplan1.SetWochenstart(montagDieseWoche);
@@ -51,7 +51,7 @@ namespace ICal_Export
                     ucWochenplan1.AddAuftrag(vorgang);
             }
             this.ResumeLayout();
-            ucWochenplan1.ResumeLayout1();
+            ucWochenplan1.ResumeLayoutMitTabelle();
 
 
 
