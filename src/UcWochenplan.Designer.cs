@@ -91,8 +91,8 @@ namespace ICal_Export
             this.tableLayoutPanelWochenplan.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 8.333333F));
             this.tableLayoutPanelWochenplan.Size = new System.Drawing.Size(863, 449);
             this.tableLayoutPanelWochenplan.TabIndex = 0;
-            this.tableLayoutPanelWochenplan.DragDrop += new System.Windows.Forms.DragEventHandler(this.tableLayoutPanel1_DragDrop);
-            this.tableLayoutPanelWochenplan.DragEnter += new System.Windows.Forms.DragEventHandler(this.tableLayoutPanel1_DragEnter);
+            this.tableLayoutPanelWochenplan.DragDrop += new System.Windows.Forms.DragEventHandler(this.tableLayoutPanelWochenplan_DragDrop);
+            this.tableLayoutPanelWochenplan.DragEnter += new System.Windows.Forms.DragEventHandler(this.tableLayoutPanelWochenplan_DragEnter);
             // 
             // labelDI
             // 

@@ -90,7 +90,7 @@ namespace ICal_Export
             RemoveVorgangControls();
         }
 
-        private void tableLayoutPanel1_DragEnter(object sender, DragEventArgs e)
+        private void tableLayoutPanelWochenplan_DragEnter(object sender, DragEventArgs e)
         {
             // Only text drags are accepted, because the drop looks the entry up by its order
             // number as text.
@@ -100,7 +100,7 @@ namespace ICal_Export
                 e.Effect = DragDropEffects.None;
         }
 
-        private void tableLayoutPanel1_DragDrop(object sender, DragEventArgs e)
+        private void tableLayoutPanelWochenplan_DragDrop(object sender, DragEventArgs e)
         {
             Point posInTable = tableLayoutPanelWochenplan.PointToClient(new Point(e.X, e.Y));
             // Maps the pointer to a grid cell by equal shares of the height and width, matching
