@@ -24,7 +24,7 @@ namespace ICal_Export
         /// <summary>
         /// Column 0 holds the hour labels and columns 1 to 5 Monday to Friday.
         /// </summary>
-        const int AnzahlSpalte = 6;
+        const int AnzahlSpalten = 6;
         /// <summary>
         /// Monday of the week shown; drop targets are turned into times relative to it.
         /// </summary>
@@ -107,7 +107,7 @@ namespace ICal_Export
             // the equal percent rows and columns. Example: Y = 150 of 449 gives 12 * 150 / 449 =
             // 4, the 10:00 row.
             int row = (AnzahlZeilen * posInTable.Y / this.Height);
-            int column = (AnzahlSpalte * posInTable.X/ this.Width);
+            int column = (AnzahlSpalten * posInTable.X/ this.Width);
             // Drops on the header row or hour column are pushed into the first day or first hour
             // cell.
             if (column < 1) column = 1;
