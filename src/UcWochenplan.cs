@@ -134,9 +134,8 @@ namespace ICal_Export
             //wir sollten anhand von key was finden.
             foreach (var cont in tableLayoutPanelWochenplan.Controls)
             {
-                if (cont is UcPlanEintrag)
+                if (cont is UcPlanEintrag plancont)
                 {
-                    var plancont = (UcPlanEintrag)cont;
                     // Entries without an order are skipped so Nummer is never read from null.
                     if (plancont.Vorgang != null && plancont.Vorgang.Nummer.ToString().ToLower() == key.ToLower())
                     {
@@ -155,9 +154,9 @@ namespace ICal_Export
             List<UcPlanEintrag> rem = new List<UcPlanEintrag>();
             foreach (var ctrl in tableLayoutPanelWochenplan.Controls)
             {
-                if (ctrl is UcPlanEintrag)
+                if (ctrl is UcPlanEintrag eintrag)
                 {
-                    rem.Add((UcPlanEintrag)ctrl);
+                    rem.Add(eintrag);
                 }
             }
             foreach (var r in rem)
@@ -215,7 +214,7 @@ namespace ICal_Export
                 DateTime ret;
                 // An unparsable or missing delivery time falls back to the order date.
                 if (DateTime.TryParse(vorgang.Zustellzeit, out ret))
-                    return DateTime.Parse(vorgang.Zustellzeit);
+                    return ret;
                 else
                     return vorgang.Datum;
             }

@@ -97,9 +97,8 @@ namespace ICal_Export
 
         private IQueryable<Vorgang> ReadAuftraege()
         {
-            var vorgaenge = context.Vorgaenge.Where(a => a.Typ == "AU" &&
+            return context.Vorgaenge.Where(a => a.Typ == "AU" &&
                     a.Datum >= DateTime.Today.AddDays(-30));
-            return vorgaenge;
         }
         private bool IstInDerWoche(Vorgang vorgang)
         {
